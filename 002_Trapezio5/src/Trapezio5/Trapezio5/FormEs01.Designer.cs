@@ -1304,6 +1304,27 @@ public partial class FormEs01 : Form
 		PictureBox1.Refresh();
 	}
 
+	private void CalcolaTrapezio()
+	{
+		Base1 = MioRandom.Next(2, 7);
+		Base2 = MioRandom.Next(checked(Conversions.ToInteger(Base1) + 2), 10);
+		Altezza = MioRandom.Next(2, 9);
+		Lato = Math.Round(Convert.ToDecimal(Math.Sqrt(Convert.ToDouble(Altezza * Altezza + (Base2 - Base1) * (Base2 - Base1)))), 2);
+		DiagonaleMaggiore = Math.Round(Convert.ToDecimal(Math.Sqrt(Convert.ToDouble(Base2 * Base2 + Altezza * Altezza))), 2);
+		DiagonaleMinore = Math.Round(Convert.ToDecimal(Math.Sqrt(Convert.ToDouble(Base1 * Base1 + Altezza * Altezza))), 2);
+		Perimetro = Base1 + Base2 + Altezza + Lato;
+		Area = (Base1 + Base2) * Altezza / 2m;
+		checked
+		{
+			int num = LatoMinimo * 10;
+			PuntoA = new Point(num * 2, num * 2);
+			PuntoB = new Point(PuntoA.X + Conversions.ToInteger(Base1) * num, PuntoA.Y);
+			PuntoC = new Point(PuntoA.X, PuntoA.Y + Conversions.ToInteger(Altezza) * num);
+			PuntoD = new Point(PuntoC.X + Conversions.ToInteger(Base2) * num, PuntoC.Y);
+			PuntoH = new Point(PuntoB.X, PuntoC.Y);
+		}
+	}
+
 	private void Es1()
 	{
 		string text = StrBase1 + " ";

@@ -99,6 +99,23 @@ namespace Trapezio4
 			PictureBox1.Refresh();
 		}
 
+		private void CalcolaTrapezio()
+		{
+			Base1 = MioRandom.Next(2, 7);
+			Base2 = MioRandom.Next(checked(Convert.ToInt32(Base1) + 2), 10);
+			Altezza = MioRandom.Next(2, 9);
+			decimal differenzaBasi = decimal.Subtract(Base2, Base1);
+			Lato = Math.Round(Convert.ToDecimal(Math.Sqrt(Convert.ToDouble(decimal.Add(decimal.Multiply(Altezza, Altezza), decimal.Multiply(differenzaBasi, differenzaBasi))))), 2);
+			Diagonale = Math.Round(Convert.ToDecimal(Math.Sqrt(Convert.ToDouble(decimal.Add(decimal.Multiply(Base2, Base2), decimal.Multiply(Altezza, Altezza))))), 2);
+			Perimetro = decimal.Add(decimal.Add(decimal.Add(Base1, Base2), Altezza), Lato);
+			Area = decimal.Divide(decimal.Multiply(decimal.Add(Base1, Base2), Altezza), 2m);
+			int centimetro = checked(LatoMinimo * 10);
+			PuntoA = checked(new Point(centimetro * 2, centimetro * 2));
+			PuntoB = checked(new Point(PuntoA.X + Convert.ToInt32(Base1) * centimetro, PuntoA.Y));
+			PuntoC = checked(new Point(PuntoA.X, PuntoA.Y + Convert.ToInt32(Altezza) * centimetro));
+			PuntoD = checked(new Point(PuntoC.X + Convert.ToInt32(Base2) * centimetro, PuntoC.Y));
+		}
+
 		private void Es1()
 		{
 			string text = StrBase1 + " ";
