@@ -10,20 +10,12 @@ namespace Microsoft.VisualBasic
 	public enum MsgBoxStyle
 	{
 		OkOnly = 0,
-		OkCancel = 1,
-		YesNo = 4,
-		Critical = 16,
-		Question = 32,
-		Exclamation = 48,
-		Information = 64
+		Critical = 16
 	}
 
 	public enum MsgBoxResult
 	{
-		Ok = 1,
-		Cancel = 2,
-		Yes = 6,
-		No = 7
+		Ok = 1
 	}
 
 	public static class Interaction
