@@ -34,6 +34,8 @@ namespace LibIvana
 			if (modale)
 			{
 				finestra.ShowDialog();
+				finestra.Controls[0].Font.Dispose();
+				finestra.Dispose();
 			}
 			else
 			{

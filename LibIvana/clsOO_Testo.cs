@@ -124,7 +124,7 @@ namespace LibIvana
 			};
 			using (Process processo = Process.Start(avvio))
 			{
-				processo.StandardOutput.ReadToEnd();
+				processo.BeginOutputReadLine();
 				processo.StandardError.ReadToEnd();
 				processo.WaitForExit();
 			}

@@ -102,13 +102,17 @@ namespace LibIvana
 
 		public void NessunaFaccia()
 		{
+			Image precedente = PictureBoxFaccia.Image;
 			PictureBoxFaccia.Image = null;
+			precedente?.Dispose();
 		}
 
 		private void MostraFaccia(string faccia)
 		{
 			AggiornaEtichette();
+			Image precedente = PictureBoxFaccia.Image;
 			PictureBoxFaccia.Image = new Bitmap(GetType().Assembly.GetManifestResourceStream("LibIvana.Immagini." + faccia + TipoImmagini + ".png"));
+			precedente?.Dispose();
 		}
 
 		private void AggiornaEtichette()

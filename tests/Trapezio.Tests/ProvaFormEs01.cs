@@ -210,12 +210,36 @@ namespace Trapezio.Tests
 			Assert.Equal("Errati 0", Etichetta("Errati"));
 			Assert.True(numero.Focused);
 
+			// Two separators are no number: the answer is asked again, as when it is empty.
+			numero.Text = "1,2,3";
+			Controllo<Button>("PulsanteConferma").PerformClick();
+			Assert.Equal("Errati 0", Etichetta("Errati"));
+			Assert.False(numero.ReadOnly);
+
 			Rispondi(Soluzione() + 1m, conInvio: false);
 			Assert.Equal("Errati 1", Etichetta("Errati"));
 			Assert.False(avanti.Enabled);
 			Assert.False(numero.ReadOnly);
 
-			Rispondi(Soluzione(), conInvio: true);
+			// More answers than the 101 rows that the sheet starts with.
+			for (int risposta = 2; risposta <= 101; risposta++)
+			{
+				numero.Text = "0,5";
+				Controllo<Button>("PulsanteConferma").PerformClick();
+			}
+			Assert.Equal("Errati 101", Etichetta("Errati"));
+
+			// The decimal comma is read as such under a culture with the decimal point too.
+			CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+			try
+			{
+				Rispondi(Soluzione(), conInvio: true);
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = cultura;
+			}
 			Assert.Equal("Esatti 1", Etichetta("Esatti"));
 			Assert.True(avanti.Enabled);
 			Assert.True(numero.ReadOnly);
@@ -340,6 +364,28 @@ namespace Trapezio.Tests
 			Attendi();
 			Assert.True(FormBrowser.Visible);
 			Assert.True(File.Exists(Path.Combine(Path.GetDirectoryName(FormBrowser.GetType().Assembly.Location), "blockly", "index.html")));
+		}
+
+		[Fact]
+		public void Notepad_UnProgrammaCheEsceSubitoNonBloccaLaFinestra()
+		{
+			Mostra();
+			string cartella = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+			Directory.CreateDirectory(cartella);
+			File.WriteAllText(Path.Combine(cartella, "notepad.EXE"), "#!/bin/sh\n");
+			Process.Start("chmod", "+x \"" + Path.Combine(cartella, "notepad.EXE") + "\"").WaitForExit();
+			string path = Environment.GetEnvironmentVariable("PATH");
+			Environment.SetEnvironmentVariable("PATH", cartella + Path.PathSeparator + path);
+			try
+			{
+				Controllo<Button>("ButtonNotepad").PerformClick();
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("PATH", path);
+				Directory.Delete(cartella, recursive: true);
+			}
+			Assert.True(Form.Visible);
 		}
 
 		[Fact]

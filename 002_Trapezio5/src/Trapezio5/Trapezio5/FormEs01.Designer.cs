@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -1556,7 +1557,9 @@ public partial class FormEs01 : Form
 		catch (Exception projectError)
 		{
 			ProjectData.SetProjectError(projectError);
+			Interaction.MsgBox(projectError.Message, Microsoft.VisualBasic.MsgBoxStyle.Critical, "Azione annullata");
 			ProjectData.ClearProjectError();
+			return;
 		}
 		clsOO_Testo.DimensionaAutomaticamenteColonne();
 		if (SePdf)
@@ -1605,8 +1608,19 @@ public partial class FormEs01 : Form
 			return;
 		}
 		TextBoxNumero.Text = TextBoxNumero.Text.Replace(".", ",");
+		if (!decimal.TryParse(TextBoxNumero.Text, NumberStyles.Number, CultureInfo.GetCultureInfo("it-IT"), out decimal risposta))
+		{
+			TextBoxNumero.Focus();
+			return;
+		}
+		if (QuantiEserciziCompletati + 1 == ArchivioPerStampa.GetLength(0))
+		{
+			string[,] archivio = new string[checked(ArchivioPerStampa.GetLength(0) * 2), 3];
+			Array.Copy(ArchivioPerStampa, archivio, ArchivioPerStampa.Length);
+			ArchivioPerStampa = archivio;
+		}
 		ArchivioPerStampa[QuantiEserciziCompletati, 1] = StrReport + " " + TextBoxNumero.Text;
-		if ((double)Math.Abs(Conversions.ToDecimal(TextBoxNumero.Text) - Risultato) < 0.6)
+		if ((double)Math.Abs(risposta - Risultato) < 0.6)
 		{
 			CtrlEsattiErratiVerticale1.Esatto();
 			ModuloBase.SuonoSi();
@@ -1618,6 +1632,7 @@ public partial class FormEs01 : Form
 		else
 		{
 			ArchivioPerStampa[QuantiEserciziCompletati, 2] = "Errato";
+			ArchivioPerStampa[QuantiEserciziCompletati + 1, 0] = ArchivioPerStampa[QuantiEserciziCompletati, 0];
 			ModuloBase.SuonoNo();
 			CtrlEsattiErratiVerticale1.Errato();
 		}
@@ -1670,16 +1685,22 @@ public partial class FormEs01 : Form
 			{
 				if (num4 % 10 == 0)
 				{
-					graphics.DrawLine(pen, num6, 0, num6, PictureBox1.Width);
+					graphics.DrawLine(pen, num6, 0, num6, PictureBox1.Height);
 				}
 				else
 				{
-					graphics.DrawLine(num4 % 5 == 0 ? pen3 : pen2, num6, 0, num6, PictureBox1.Width);
+					graphics.DrawLine(num4 % 5 == 0 ? pen3 : pen2, num6, 0, num6, PictureBox1.Height);
 				}
 				num4++;
 			}
+			pen.Dispose();
+			pen2.Dispose();
+			pen3.Dispose();
 		}
+		graphics.Dispose();
+		Image image = PictureBox1.Image;
 		PictureBox1.Image = bitmap;
+		image?.Dispose();
 	}
 
 	private void PictureBox1_Paint(object sender, PaintEventArgs e)
@@ -1720,7 +1741,12 @@ public partial class FormEs01 : Form
 			graphics.DrawLine(pen3, PuntoA, PuntoD);
 			Pen pen4 = new Pen(Color.DarkTurquoise, 2f);
 			graphics.DrawLine(pen4, PuntoB, PuntoC);
+			pen3.Dispose();
+			pen4.Dispose();
 		}
+		pen.Dispose();
+		pen2.Dispose();
+		font.Dispose();
 	}
 
 	private void CartaMillimetrataToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1812,10 +1838,16 @@ public partial class FormEs01 : Form
 		if (Avviato)
 		{
 			Process process = Process.Start(new ProcessStartInfo("notepad.EXE"));
-			while (process.MainWindowHandle.Equals(IntPtr.Zero))
+			int num = 0;
+			while (!process.HasExited && process.MainWindowHandle.Equals(IntPtr.Zero) && num < 100)
 			{
 				Thread.Sleep(50);
 				process.Refresh();
+				num = checked(num + 1);
+			}
+			if (process.HasExited || process.MainWindowHandle.Equals(IntPtr.Zero))
+			{
+				return;
 			}
 			SetParent(process.MainWindowHandle, base.Handle);
 			MoveWindow(process.MainWindowHandle, 10, 5, 400, 350, bRepaint: true);

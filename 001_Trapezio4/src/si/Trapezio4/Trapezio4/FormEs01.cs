@@ -4,6 +4,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -564,7 +565,9 @@ namespace Trapezio4
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
+				Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Azione annullata");
 				ProjectData.ClearProjectError();
+				return;
 			}
 			clsOO_Testo.DimensionaAutomaticamenteColonne();
 			if (SePdf)
@@ -612,8 +615,19 @@ namespace Trapezio4
 				else
 				{
 					TextBoxNumero.Text = TextBoxNumero.Text.Replace(".", ",");
+					if (!decimal.TryParse(TextBoxNumero.Text, NumberStyles.Number, CultureInfo.GetCultureInfo("it-IT"), out decimal risposta))
+					{
+						TextBoxNumero.Focus();
+						return;
+					}
+					if (QuantiEserciziCompletati + 1 == ArchivioPerStampa.GetLength(0))
+					{
+						string[,] archivio = new string[checked(ArchivioPerStampa.GetLength(0) * 2), 3];
+						Array.Copy(ArchivioPerStampa, archivio, ArchivioPerStampa.Length);
+						ArchivioPerStampa = archivio;
+					}
 					ArchivioPerStampa[QuantiEserciziCompletati, 1] = StrReport + " " + TextBoxNumero.Text;
-					if (Convert.ToDouble(Math.Abs(decimal.Subtract(Conversions.ToDecimal(TextBoxNumero.Text), Risultato))) < 0.6)
+					if (Convert.ToDouble(Math.Abs(decimal.Subtract(risposta, Risultato))) < 0.6)
 					{
 						CtrlEsattiErratiVerticale1.Esatto();
 						ModuloBase.SuonoSi();
@@ -625,6 +639,7 @@ namespace Trapezio4
 					else
 					{
 						ArchivioPerStampa[QuantiEserciziCompletati, 2] = "Errato";
+						ArchivioPerStampa[QuantiEserciziCompletati + 1, 0] = ArchivioPerStampa[QuantiEserciziCompletati, 0];
 						ModuloBase.SuonoNo();
 						CtrlEsattiErratiVerticale1.Errato();
 					}
@@ -686,20 +701,26 @@ namespace Trapezio4
 				{
 					if (contatoreColonne % 10 == 0)
 					{
-						graphics.DrawLine(penRossa, x, 0, x, PictureBox1.Width);
+						graphics.DrawLine(penRossa, x, 0, x, PictureBox1.Height);
 					}
 					else if (contatoreColonne % 5 == 0)
 					{
-						graphics.DrawLine(penBlu, x, 0, x, PictureBox1.Width);
+						graphics.DrawLine(penBlu, x, 0, x, PictureBox1.Height);
 					}
 					else
 					{
-						graphics.DrawLine(penGrigia, x, 0, x, PictureBox1.Width);
+						graphics.DrawLine(penGrigia, x, 0, x, PictureBox1.Height);
 					}
 					contatoreColonne = checked(contatoreColonne + 1);
 				}
+				penRossa.Dispose();
+				penGrigia.Dispose();
+				penBlu.Dispose();
 			}
+			graphics.Dispose();
+			Image immaginePrecedente = PictureBox1.Image;
 			PictureBox1.Image = bitmap;
+			immaginePrecedente?.Dispose();
 		}
 
 		private void PictureBox1_Paint(object sender, PaintEventArgs e)
@@ -732,7 +753,11 @@ namespace Trapezio4
 			{
 				Pen penDiagonale = new Pen(Color.BlueViolet, 2f);
 				graphics.DrawLine(penDiagonale, PuntoA, PuntoD);
+				penDiagonale.Dispose();
 			}
+			pen.Dispose();
+			penGrigia.Dispose();
+			font.Dispose();
 		}
 
 		private void CartaMillimetrataToolStripMenuItem_Click(object sender, EventArgs e)
@@ -789,10 +814,16 @@ namespace Trapezio4
 			{
 				ProcessStartInfo startInfo = new ProcessStartInfo("notepad.EXE");
 				Process process = Process.Start(startInfo);
-				while (process.MainWindowHandle.Equals(IntPtr.Zero))
+				int attese = 0;
+				while (!process.HasExited && process.MainWindowHandle.Equals(IntPtr.Zero) && attese < 100)
 				{
 					Thread.Sleep(50);
 					process.Refresh();
+					attese = checked(attese + 1);
+				}
+				if (process.HasExited || process.MainWindowHandle.Equals(IntPtr.Zero))
+				{
+					return;
 				}
 				SetParent(process.MainWindowHandle, Handle);
 				MoveWindow(process.MainWindowHandle, 10, 5, 400, 350, bRepaint: true);
