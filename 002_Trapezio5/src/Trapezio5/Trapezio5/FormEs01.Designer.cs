@@ -1173,16 +1173,16 @@ public partial class FormEs01 : Form
 		CtrlEsattiErratiVerticale1.TipoImmagini = 1;
 		CtrlEsattiErratiVerticale1.ColoreEtichette = Color.Black;
 		VBMath.Randomize();
-		Form sender2 = this;
-		ModuloBase.ImpostaForm(ref sender2);
+		Form form = this;
+		ModuloBase.ImpostaForm(ref form);
 		CasoEsercizio = 1;
 		try
 		{
 			CasoEsercizio = Conversions.ToInteger(Trapezio5.My.MyProject.Application.CommandLineArgs[0]);
 		}
-		catch (Exception projectError)
+		catch (Exception ex)
 		{
-			ProjectData.SetProjectError(projectError);
+			ProjectData.SetProjectError(ex);
 			ProjectData.ClearProjectError();
 		}
 		ImpostaMatrici();
@@ -1190,9 +1190,7 @@ public partial class FormEs01 : Form
 
 	private void ImpostaMenu()
 	{
-		int num = 1;
-		int num2 = MenuEsercizi.Count() - 1;
-		for (int i = num; i <= num2; i++)
+		for (int i = 1; i <= MenuEsercizi.Count() - 1; i++)
 		{
 			MenuEsercizi[i].Checked = false;
 		}
@@ -1240,8 +1238,7 @@ public partial class FormEs01 : Form
 			break;
 		case 5:
 		{
-			int num = MioRandom.Next(1, 5);
-			switch (num)
+			switch (MioRandom.Next(1, 5))
 			{
 			case 1:
 				Es1();
@@ -1317,11 +1314,11 @@ public partial class FormEs01 : Form
 		Area = (Base1 + Base2) * Altezza / 2m;
 		checked
 		{
-			int num = LatoMinimo * 10;
-			PuntoA = new Point(num * 2, num * 2);
-			PuntoB = new Point(PuntoA.X + Conversions.ToInteger(Base1) * num, PuntoA.Y);
-			PuntoC = new Point(PuntoA.X, PuntoA.Y + Conversions.ToInteger(Altezza) * num);
-			PuntoD = new Point(PuntoC.X + Conversions.ToInteger(Base2) * num, PuntoC.Y);
+			int centimetro = LatoMinimo * 10;
+			PuntoA = new Point(centimetro * 2, centimetro * 2);
+			PuntoB = new Point(PuntoA.X + Conversions.ToInteger(Base1) * centimetro, PuntoA.Y);
+			PuntoC = new Point(PuntoA.X, PuntoA.Y + Conversions.ToInteger(Altezza) * centimetro);
+			PuntoD = new Point(PuntoC.X + Conversions.ToInteger(Base2) * centimetro, PuntoC.Y);
 			PuntoH = new Point(PuntoB.X, PuntoC.Y);
 		}
 	}
@@ -1535,29 +1532,28 @@ public partial class FormEs01 : Form
 				clsOO_Testo.CreaNuovoDocumento();
 			}
 			clsOO_Testo.InserisciData();
-			string fileName = "Trapezio rettangolo";
-			clsOO_Testo.InserisciTitolo(fileName);
+			string testoTitolo = "Trapezio rettangolo";
+			clsOO_Testo.InserisciTitolo(testoTitolo);
 			clsOO_Testo.InserisciTabella(3, checked(QuantiEserciziCompletati + 2));
-			int num = 0;
-			int num2 = checked(QuantiEserciziCompletati - 1);
-			for (int i = num; i <= num2; i = checked(i + 1))
+			int ultimaRiga = checked(QuantiEserciziCompletati - 1);
+			for (int riga = 0; riga <= ultimaRiga; riga = checked(riga + 1))
 			{
-				int num3 = 0;
+				int colonna = 0;
 				do
 				{
 					checked
 					{
-						clsOO_Testo.InserisciTestoNellaCella(num3 + 1, i + 1, ArchivioPerStampa[i, num3] + "", 11);
-						num3++;
+						clsOO_Testo.InserisciTestoNellaCella(colonna + 1, riga + 1, ArchivioPerStampa[riga, colonna] + "", 11);
+						colonna++;
 					}
 				}
-				while (num3 <= 2);
+				while (colonna <= 2);
 			}
 		}
-		catch (Exception projectError)
+		catch (Exception ex)
 		{
-			ProjectData.SetProjectError(projectError);
-			Interaction.MsgBox(projectError.Message, Microsoft.VisualBasic.MsgBoxStyle.Critical, "Azione annullata");
+			ProjectData.SetProjectError(ex);
+			Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.Critical, "Azione annullata");
 			ProjectData.ClearProjectError();
 			return;
 		}
@@ -1664,43 +1660,43 @@ public partial class FormEs01 : Form
 		Graphics graphics = Graphics.FromImage(bitmap);
 		if (CartaMillimetrataToolStripMenuItem.Checked)
 		{
-			Pen pen = new Pen(Color.Red, 1f);
-			Pen pen2 = new Pen(Color.LightSlateGray, 1f);
-			Pen pen3 = new Pen(Color.Navy, 1f);
-			int num = -2;
-			for (int height = 0; height <= PictureBox1.Height; height = checked(height + LatoMinimo))
+			Pen penRossa = new Pen(Color.Red, 1f);
+			Pen penGrigia = new Pen(Color.LightSlateGray, 1f);
+			Pen penBlu = new Pen(Color.Navy, 1f);
+			int contatoreRighe = -2;
+			for (int y = 0; y <= PictureBox1.Height; y = checked(y + LatoMinimo))
 			{
-				if (num % 10 == 0)
+				if (contatoreRighe % 10 == 0)
 				{
-					graphics.DrawLine(pen, 0, height, PictureBox1.Width, height);
+					graphics.DrawLine(penRossa, 0, y, PictureBox1.Width, y);
 				}
 				else
 				{
-					graphics.DrawLine(num % 5 == 0 ? pen3 : pen2, 0, height, PictureBox1.Width, height);
+					graphics.DrawLine(contatoreRighe % 5 == 0 ? penBlu : penGrigia, 0, y, PictureBox1.Width, y);
 				}
-				num++;
+				contatoreRighe++;
 			}
-			int num4 = -2;
-			for (int num6 = 0; num6 <= PictureBox1.Width; num6 = checked(num6 + LatoMinimo))
+			int contatoreColonne = -2;
+			for (int x = 0; x <= PictureBox1.Width; x = checked(x + LatoMinimo))
 			{
-				if (num4 % 10 == 0)
+				if (contatoreColonne % 10 == 0)
 				{
-					graphics.DrawLine(pen, num6, 0, num6, PictureBox1.Height);
+					graphics.DrawLine(penRossa, x, 0, x, PictureBox1.Height);
 				}
 				else
 				{
-					graphics.DrawLine(num4 % 5 == 0 ? pen3 : pen2, num6, 0, num6, PictureBox1.Height);
+					graphics.DrawLine(contatoreColonne % 5 == 0 ? penBlu : penGrigia, x, 0, x, PictureBox1.Height);
 				}
-				num4++;
+				contatoreColonne++;
 			}
-			pen.Dispose();
-			pen2.Dispose();
-			pen3.Dispose();
+			penRossa.Dispose();
+			penGrigia.Dispose();
+			penBlu.Dispose();
 		}
 		graphics.Dispose();
-		Image image = PictureBox1.Image;
+		Image immaginePrecedente = PictureBox1.Image;
 		PictureBox1.Image = bitmap;
-		image?.Dispose();
+		immaginePrecedente?.Dispose();
 	}
 
 	private void PictureBox1_Paint(object sender, PaintEventArgs e)
@@ -1711,23 +1707,23 @@ public partial class FormEs01 : Form
 		}
 		Graphics graphics = e.Graphics;
 		Pen pen = new Pen(Color.Black, 4f);
-		Point point = checked(new Point(PuntoA.X - 10, PuntoA.Y - 22));
-		Point point2 = checked(new Point(PuntoB.X + 10, PuntoB.Y - 22));
-		Point point3 = checked(new Point(PuntoC.X - 10, PuntoC.Y + 2));
-		Point point4 = checked(new Point(PuntoD.X - 10, PuntoD.Y + 2));
-		Point point5 = checked(new Point(PuntoH.X - 10, PuntoH.Y + 2));
-		Pen pen2 = new Pen(Color.Gray, 2f);
+		Point etichettaA = checked(new Point(PuntoA.X - 10, PuntoA.Y - 22));
+		Point etichettaB = checked(new Point(PuntoB.X + 10, PuntoB.Y - 22));
+		Point etichettaC = checked(new Point(PuntoC.X - 10, PuntoC.Y + 2));
+		Point etichettaD = checked(new Point(PuntoD.X - 10, PuntoD.Y + 2));
+		Point etichettaH = checked(new Point(PuntoH.X - 10, PuntoH.Y + 2));
+		Pen penGrigia = new Pen(Color.Gray, 2f);
 		graphics.DrawLine(pen, PuntoA, PuntoB);
 		graphics.DrawLine(pen, PuntoC, PuntoD);
 		graphics.DrawLine(pen, PuntoA, PuntoC);
 		graphics.DrawLine(pen, PuntoB, PuntoD);
-		graphics.DrawLine(pen2, PuntoB, PuntoH);
+		graphics.DrawLine(penGrigia, PuntoB, PuntoH);
 		Font font = new Font("Verdana", 14f);
-		graphics.DrawString("A", font, Brushes.Black, point);
-		graphics.DrawString("B", font, Brushes.Black, point2);
-		graphics.DrawString("C", font, Brushes.Black, point3);
-		graphics.DrawString("D", font, Brushes.Black, point4);
-		graphics.DrawString("H", font, Brushes.Black, point5);
+		graphics.DrawString("A", font, Brushes.Black, etichettaA);
+		graphics.DrawString("B", font, Brushes.Black, etichettaB);
+		graphics.DrawString("C", font, Brushes.Black, etichettaC);
+		graphics.DrawString("D", font, Brushes.Black, etichettaD);
+		graphics.DrawString("H", font, Brushes.Black, etichettaH);
 		checked
 		{
 			graphics.DrawLine(pen, LatoMinimo * 2, LatoMinimo * 2, LatoMinimo * 12, LatoMinimo * 2);
@@ -1737,15 +1733,15 @@ public partial class FormEs01 : Form
 		}
 		if (CasoEsercizio > 5)
 		{
-			Pen pen3 = new Pen(Color.BlueViolet, 2f);
-			graphics.DrawLine(pen3, PuntoA, PuntoD);
-			Pen pen4 = new Pen(Color.DarkTurquoise, 2f);
-			graphics.DrawLine(pen4, PuntoB, PuntoC);
-			pen3.Dispose();
-			pen4.Dispose();
+			Pen penDiagonaleMaggiore = new Pen(Color.BlueViolet, 2f);
+			graphics.DrawLine(penDiagonaleMaggiore, PuntoA, PuntoD);
+			Pen penDiagonaleMinore = new Pen(Color.DarkTurquoise, 2f);
+			graphics.DrawLine(penDiagonaleMinore, PuntoB, PuntoC);
+			penDiagonaleMaggiore.Dispose();
+			penDiagonaleMinore.Dispose();
 		}
 		pen.Dispose();
-		pen2.Dispose();
+		penGrigia.Dispose();
 		font.Dispose();
 	}
 
@@ -1838,12 +1834,12 @@ public partial class FormEs01 : Form
 		if (Avviato)
 		{
 			Process process = Process.Start(new ProcessStartInfo("notepad.EXE"));
-			int num = 0;
-			while (!process.HasExited && process.MainWindowHandle.Equals(IntPtr.Zero) && num < 100)
+			int attese = 0;
+			while (!process.HasExited && process.MainWindowHandle.Equals(IntPtr.Zero) && attese < 100)
 			{
 				Thread.Sleep(50);
 				process.Refresh();
-				num = checked(num + 1);
+				attese = checked(attese + 1);
 			}
 			if (process.HasExited || process.MainWindowHandle.Equals(IntPtr.Zero))
 			{
