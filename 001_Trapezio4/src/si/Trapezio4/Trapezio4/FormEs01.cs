@@ -138,8 +138,7 @@ namespace Trapezio4
 			{
 				text += Strings.Format(Base2, Stringaformattazione);
 			}
-			Label label = Label1;
-			label.Text = label.Text + text + "\r";
+			Label1.Text += text + "\r";
 			text = StrAltezza + " ";
 			if (decimal.Compare(Altezza, Convert.ToInt32(Altezza)) == 0)
 			{
@@ -149,8 +148,7 @@ namespace Trapezio4
 			{
 				text += Strings.Format(Altezza, Stringaformattazione);
 			}
-			label = Label1;
-			label.Text = label.Text + text + "\r";
+			Label1.Text += text + "\r";
 			text = StrLato + " ";
 			if (decimal.Compare(Lato, Convert.ToInt32(Lato)) == 0)
 			{
@@ -161,11 +159,9 @@ namespace Trapezio4
 				text += Strings.Format(Lato, Stringaformattazione);
 			}
 
-			label = Label1;
-			label.Text = label.Text + text + "\r";
+			Label1.Text += text + "\r";
 
-			label = Label1;
-			label.Text = label.Text + "\rTrova il perimetro";
+			Label1.Text += "\rTrova il perimetro";
 			ArchivioPerStampa[QuantiEserciziCompletati, 0] = Label1.Text;
 			Risultato = Perimetro;
 			Label2.Text = StrPerimetro;
@@ -194,8 +190,7 @@ namespace Trapezio4
 				text += Strings.Format(Base2, Stringaformattazione);
 			}
 
-			Label label = Label1;
-			label.Text = label.Text + text + "\r";
+			Label1.Text += text + "\r";
 
 			text = StrAltezza + " ";
 			if (decimal.Compare(Altezza, Convert.ToInt32(Altezza)) == 0)
@@ -206,8 +201,7 @@ namespace Trapezio4
 			{
 				text += Strings.Format(Altezza, Stringaformattazione);
 			}
-			label = Label1;
-			label.Text = label.Text + text + "\r";
+			Label1.Text += text + "\r";
 
 			text = StrLato + " ";
 			if (decimal.Compare(Lato, Convert.ToInt32(Lato)) == 0)
@@ -219,11 +213,9 @@ namespace Trapezio4
 				text += Strings.Format(Lato, Stringaformattazione);
 			}
 
-			label = Label1;
-			label.Text = label.Text + text + "\r";
+			Label1.Text += text + "\r";
 
-			label = Label1;
-			label.Text = label.Text + "\rTrova l'area";
+			Label1.Text += "\rTrova l'area";
 			ArchivioPerStampa[QuantiEserciziCompletati, 0] = Label1.Text;
 			Risultato = Area;
 			Label2.Text = StrArea;
@@ -252,8 +244,7 @@ namespace Trapezio4
 				text += Strings.Format(Base2, Stringaformattazione);
 			}
 
-			Label label = Label1;
-			label.Text = label.Text + text + "\r";
+			Label1.Text += text + "\r";
 			text = StrArea + " ";
 			if (decimal.Compare(Area, Convert.ToInt32(Area)) == 0)
 			{
@@ -264,11 +255,9 @@ namespace Trapezio4
 				text += Strings.Format(Area, StringaformattazioneArea);
 			}
 
-			label = Label1;
-			label.Text = label.Text + text + "\r";
+			Label1.Text += text + "\r";
 
-			label = Label1;
-			label.Text = label.Text + "\rTrova AC";
+			Label1.Text += "\rTrova AC";
 			ArchivioPerStampa[QuantiEserciziCompletati, 0] = Label1.Text;
 			Risultato = Altezza;
 			Label2.Text = StrAltezza;
@@ -297,8 +286,7 @@ namespace Trapezio4
 				text += Strings.Format(Base2, Stringaformattazione);
 			}
 
-			Label label = Label1;
-			label.Text = label.Text + text + "\r";
+			Label1.Text += text + "\r";
 
 			text = StrAltezza + " ";
 			if (decimal.Compare(Altezza, Convert.ToInt32(Altezza)) == 0)
@@ -309,11 +297,9 @@ namespace Trapezio4
 			{
 				text += Strings.Format(Altezza, Stringaformattazione);
 			}
-			label = Label1;
-			label.Text = label.Text + text + "\r";
+			Label1.Text += text + "\r";
 
-			label = Label1;
-			label.Text = label.Text + "\rTrova AD";
+			Label1.Text += "\rTrova AD";
 			ArchivioPerStampa[QuantiEserciziCompletati, 0] = Label1.Text;
 			Risultato = Diagonale;
 			Label2.Text = StrDiagonale;
@@ -341,8 +327,7 @@ namespace Trapezio4
 			{
 				text += Strings.Format(Base2, Stringaformattazione);
 			}
-			Label label = Label1;
-			label.Text = label.Text + text + "\r";
+			Label1.Text += text + "\r";
 
 			text = StrDiagonale + " ";
 			if (decimal.Compare(Diagonale, Convert.ToInt32(Diagonale)) == 0)
@@ -353,11 +338,9 @@ namespace Trapezio4
 			{
 				text += Strings.Format(Diagonale, Stringaformattazione);
 			}
-			label = Label1;
-			label.Text = label.Text + text + "\r";
+			Label1.Text += text + "\r";
 
-			label = Label1;
-			label.Text = label.Text + "\rTrova AH";
+			Label1.Text += "\rTrova AH";
 			ArchivioPerStampa[QuantiEserciziCompletati, 0] = Label1.Text;
 			Risultato = Altezza;
 			Label2.Text = StrAltezza;
@@ -374,11 +357,9 @@ namespace Trapezio4
 				case 1:
 					Label1.Text = "Le basi di un trapezio misurano ripettivamente cm " + Strings.Format(Base1, Stringaformattazione) + " e  cm " + Strings.Format(Base2, Stringaformattazione) + ".\r";
 
-					Label label = Label1;
-					label.Text = label.Text + "L'altezza misura cm " + Strings.Format(Altezza, Stringaformattazione) + ".\r";
+					Label1.Text += "L'altezza misura cm " + Strings.Format(Altezza, Stringaformattazione) + ".\r";
 
-					label = Label1;
-					label.Text = label.Text + "Calcola la misura del lato.";
+					Label1.Text += "Calcola la misura del lato.";
 					ArchivioPerStampa[QuantiEserciziCompletati, 0] = Label1.Text;
 					Risultato = Lato;
 					Label2.Text = StrLato;
@@ -387,14 +368,11 @@ namespace Trapezio4
 				case 2:
 					Label1.Text = "L'area di un trapezio misura cm² " + Strings.Format(Area, StringaformattazioneArea) + ".\r";
 
-					label = Label1;
-					label.Text = label.Text + "Una base misura cm " + Strings.Format(Base1, Stringaformattazione) + ".\r";
+					Label1.Text += "Una base misura cm " + Strings.Format(Base1, Stringaformattazione) + ".\r";
 
-					label = Label1;
-					label.Text = label.Text + "L'altra base misura cm " + Strings.Format(Base2, Stringaformattazione) + ".\r";
+					Label1.Text += "L'altra base misura cm " + Strings.Format(Base2, Stringaformattazione) + ".\r";
 
-					label = Label1;
-					label.Text = label.Text + "Trova la misura dell'altezza.";
+					Label1.Text += "Trova la misura dell'altezza.";
 					ArchivioPerStampa[QuantiEserciziCompletati, 0] = Label1.Text;
 					Risultato = Altezza;
 					Label2.Text = StrAltezza;
@@ -403,14 +381,11 @@ namespace Trapezio4
 				case 3:
 					Label1.Text = "Il perimetro di un trapezio misura cm " + Strings.Format(Perimetro, Stringaformattazione) + ".\r";
 
-					label = Label1;
-					label.Text = label.Text + "Il lato misura cm " + Strings.Format(Lato, Stringaformattazione) + ".\r";
+					Label1.Text += "Il lato misura cm " + Strings.Format(Lato, Stringaformattazione) + ".\r";
 
-					label = Label1;
-					label.Text = label.Text + "L'altezza misura cm " + Strings.Format(Altezza, Stringaformattazione) + ".\r";
+					Label1.Text += "L'altezza misura cm " + Strings.Format(Altezza, Stringaformattazione) + ".\r";
 
-					label = Label1;
-					label.Text = label.Text + "Trova la misura dell'area.";
+					Label1.Text += "Trova la misura dell'area.";
 					ArchivioPerStampa[QuantiEserciziCompletati, 0] = Label1.Text;
 					Risultato = Area;
 					Label2.Text = StrArea;
@@ -419,14 +394,11 @@ namespace Trapezio4
 				case 4:
 					Label1.Text = "L'area di un trapezio misura cm² " + Strings.Format(Area, StringaformattazioneArea) + ".\r";
 
-					label = Label1;
-					label.Text = label.Text + "Il lato misura  cm " + Strings.Format(Lato, Stringaformattazione) + ".\r";
+					Label1.Text += "Il lato misura  cm " + Strings.Format(Lato, Stringaformattazione) + ".\r";
 
-					label = Label1;
-					label.Text = label.Text + "L'altezza misura cm " + Strings.Format(Altezza, Stringaformattazione) + ".\r";
+					Label1.Text += "L'altezza misura cm " + Strings.Format(Altezza, Stringaformattazione) + ".\r";
 
-					label = Label1;
-					label.Text = label.Text + "Trova la misura del perimetro.";
+					Label1.Text += "Trova la misura del perimetro.";
 					ArchivioPerStampa[QuantiEserciziCompletati, 0] = Label1.Text;
 					Risultato = Perimetro;
 					Label2.Text = StrPerimetro;
@@ -435,11 +407,9 @@ namespace Trapezio4
 				case 5:
 					Label1.Text = "L'area di un trapezio misura cm² " + Strings.Format(Area, StringaformattazioneArea) + ".\r";
 
-					label = Label1;
-					label.Text = label.Text + "Le basi misurano rispettivamente cm " + Strings.Format(Base1, Stringaformattazione) + " e cm " + Strings.Format(Base2, Stringaformattazione) + ".\r";
+					Label1.Text += "Le basi misurano rispettivamente cm " + Strings.Format(Base1, Stringaformattazione) + " e cm " + Strings.Format(Base2, Stringaformattazione) + ".\r";
 
-					label = Label1;
-					label.Text = label.Text + "Trova la misura dell'altezza.";
+					Label1.Text += "Trova la misura dell'altezza.";
 					ArchivioPerStampa[QuantiEserciziCompletati, 0] = Label1.Text;
 					Risultato = Altezza;
 					Label2.Text = StrAltezza;
@@ -449,11 +419,9 @@ namespace Trapezio4
 					Label1.Text = "Il segmento CH misura cm " + Strings.Format(segmentoCH, Stringaformattazione) + ".\r";
 					Label1.Text = "AB misura cm " + Strings.Format(Base1, Stringaformattazione) + ".\r";
 
-					label = Label1;
-					label.Text = label.Text + "L'altezza misura cm " + Strings.Format(Altezza, Stringaformattazione) + ".\r";
+					Label1.Text += "L'altezza misura cm " + Strings.Format(Altezza, Stringaformattazione) + ".\r";
 
-					label = Label1;
-					label.Text = label.Text + "Trova la misura del perimetro.";
+					Label1.Text += "Trova la misura del perimetro.";
 					ArchivioPerStampa[QuantiEserciziCompletati, 0] = Label1.Text;
 					Risultato = Perimetro;
 					Label2.Text = StrPerimetro;
@@ -462,11 +430,9 @@ namespace Trapezio4
 				case 7:
 					Label1.Text = "Le basi di un trapezio misurano ripettivamente cm " + Strings.Format(Base1, Stringaformattazione) + " e  cm " + Strings.Format(Base2, Stringaformattazione) + ".\r";
 
-					label = Label1;
-					label.Text = label.Text + "L'altezza misura cm " + Strings.Format(Altezza, Stringaformattazione) + ".\r";
+					Label1.Text += "L'altezza misura cm " + Strings.Format(Altezza, Stringaformattazione) + ".\r";
 
-					label = Label1;
-					label.Text = label.Text + "Trova la misura del perimetro.";
+					Label1.Text += "Trova la misura del perimetro.";
 					ArchivioPerStampa[QuantiEserciziCompletati, 0] = Label1.Text;
 					Risultato = Perimetro;
 					Label2.Text = StrPerimetro;
@@ -475,11 +441,9 @@ namespace Trapezio4
 				case 8:
 					Label1.Text = "Le basi di un trapezio misurano ripettivamente cm " + Strings.Format(Base1, Stringaformattazione) + " e  cm " + Strings.Format(Base2, Stringaformattazione) + ".\r";
 
-					label = Label1;
-					label.Text = label.Text + "L'altezza misura cm " + Strings.Format(Altezza, Stringaformattazione) + ".\r";
+					Label1.Text += "L'altezza misura cm " + Strings.Format(Altezza, Stringaformattazione) + ".\r";
 
-					label = Label1;
-					label.Text = label.Text + "Trova la misura della diagonale.";
+					Label1.Text += "Trova la misura della diagonale.";
 					ArchivioPerStampa[QuantiEserciziCompletati, 0] = Label1.Text;
 					Risultato = Diagonale;
 					Label2.Text = StrDiagonale;
@@ -488,11 +452,9 @@ namespace Trapezio4
 				case 9:
 					Label1.Text = "I segmenti CH e HD misurano rispettivamente cm " + Strings.Format(segmentoCH, Stringaformattazione) + " e cm " + Strings.Format(segmentoHD, Stringaformattazione) + ".\r";
 
-					label = Label1;
-					label.Text = label.Text + "L'altezza misura cm " + Strings.Format(Altezza, Stringaformattazione) + ".\r";
+					Label1.Text += "L'altezza misura cm " + Strings.Format(Altezza, Stringaformattazione) + ".\r";
 
-					label = Label1;
-					label.Text = label.Text + "Trova la misura del perimetro.";
+					Label1.Text += "Trova la misura del perimetro.";
 					ArchivioPerStampa[QuantiEserciziCompletati, 0] = Label1.Text;
 					Risultato = Perimetro;
 					Label2.Text = StrPerimetro;
@@ -501,11 +463,9 @@ namespace Trapezio4
 				case 10:
 					Label1.Text = "I segmenti CH e HD misurano rispettivamente cm " + Strings.Format(segmentoCH, Stringaformattazione) + " e cm " + Strings.Format(segmentoHD, Stringaformattazione) + ".\r";
 
-					label = Label1;
-					label.Text = label.Text + "L'altezza misura cm " + Strings.Format(Altezza, Stringaformattazione) + ".\r";
+					Label1.Text += "L'altezza misura cm " + Strings.Format(Altezza, Stringaformattazione) + ".\r";
 
-					label = Label1;
-					label.Text = label.Text + "Trova la misura dell'area.";
+					Label1.Text += "Trova la misura dell'area.";
 					ArchivioPerStampa[QuantiEserciziCompletati, 0] = Label1.Text;
 					Risultato = Area;
 					Label2.Text = StrArea;
