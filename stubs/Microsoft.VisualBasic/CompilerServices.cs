@@ -31,21 +31,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 			}
 			return Convert.ToInt32(Value, CultureInfo.CurrentCulture);
 		}
-
-		public static decimal ToDecimal(string Value)
-		{
-			decimal numero;
-			if (!decimal.TryParse(Value, NumberStyles.Any, CultureInfo.CurrentCulture, out numero))
-			{
-				throw new InvalidCastException("Conversion from string \"" + Value + "\" to type 'Decimal' is not valid.");
-			}
-			return numero;
-		}
-
-		public static string ToString(int Value)
-		{
-			return Value.ToString(null, CultureInfo.CurrentCulture);
-		}
 	}
 
 	public static class ProjectData

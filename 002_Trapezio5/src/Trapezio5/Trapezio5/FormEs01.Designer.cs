@@ -1326,13 +1326,13 @@ public partial class FormEs01 : Form
 	private void Es1()
 	{
 		string text = StrBase1 + " ";
-		text = ((!(Base1 == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(Base1))))) ? (text + Strings.Format(Base1, Stringaformattazione)) : (text + Base1.ToString().Trim()));
+		text += Base1 == Conversions.ToInteger(Base1) ? Base1.ToString().Trim() : Strings.Format(Base1, Stringaformattazione);
 		Label1.Text = text + "\r";
 		text = StrBase2 + " ";
-		text = ((!(Base2 == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(Base2))))) ? (text + Strings.Format(Base2, Stringaformattazione)) : (text + Base2.ToString().Trim()));
+		text += Base2 == Conversions.ToInteger(Base2) ? Base2.ToString().Trim() : Strings.Format(Base2, Stringaformattazione);
 		Label1.Text += text + "\r";
 		text = StrAltezza + " ";
-		text = ((!(Altezza == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(Altezza))))) ? (text + Strings.Format(Altezza, Stringaformattazione)) : (text + Altezza.ToString().Trim()));
+		text += Altezza == Conversions.ToInteger(Altezza) ? Altezza.ToString().Trim() : Strings.Format(Altezza, Stringaformattazione);
 		Label1.Text += text + "\r";
 		Label1.Text += "\rTrova il lato";
 		ArchivioPerStampa[QuantiEserciziCompletati, 0] = Label1.Text;
@@ -1344,13 +1344,13 @@ public partial class FormEs01 : Form
 	private void Es2()
 	{
 		string text = StrBase1 + " ";
-		text = ((!(Base1 == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(Base1))))) ? (text + Strings.Format(Base1, Stringaformattazione)) : (text + Base1.ToString().Trim()));
+		text += Base1 == Conversions.ToInteger(Base1) ? Base1.ToString().Trim() : Strings.Format(Base1, Stringaformattazione);
 		Label1.Text = text + "\r";
 		text = StrBase2 + " ";
-		text = ((!(Base2 == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(Base2))))) ? (text + Strings.Format(Base2, Stringaformattazione)) : (text + Base2.ToString().Trim()));
+		text += Base2 == Conversions.ToInteger(Base2) ? Base2.ToString().Trim() : Strings.Format(Base2, Stringaformattazione);
 		Label1.Text += text + "\r";
 		text = StrAltezza + " ";
-		text = ((!(Altezza == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(Altezza))))) ? (text + Strings.Format(Altezza, Stringaformattazione)) : (text + Altezza.ToString().Trim()));
+		text += Altezza == Conversions.ToInteger(Altezza) ? Altezza.ToString().Trim() : Strings.Format(Altezza, Stringaformattazione);
 		Label1.Text += text + "\r";
 		Label1.Text += "\rTrova il perimetro";
 		ArchivioPerStampa[QuantiEserciziCompletati, 0] = Label1.Text;
@@ -1362,13 +1362,13 @@ public partial class FormEs01 : Form
 	private void Es3()
 	{
 		string text = StrBase1 + " ";
-		text = ((!(Base1 == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(Base1))))) ? (text + Strings.Format(Base1, Stringaformattazione)) : (text + Base1.ToString().Trim()));
+		text += Base1 == Conversions.ToInteger(Base1) ? Base1.ToString().Trim() : Strings.Format(Base1, Stringaformattazione);
 		Label1.Text = text + "\r";
 		text = StrBase2 + " ";
-		text = ((!(Base2 == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(Base2))))) ? (text + Strings.Format(Base2, Stringaformattazione)) : (text + Base2.ToString().Trim()));
+		text += Base2 == Conversions.ToInteger(Base2) ? Base2.ToString().Trim() : Strings.Format(Base2, Stringaformattazione);
 		Label1.Text += text + "\r";
 		text = StrLato + " ";
-		text = ((!(Lato == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(Lato))))) ? (text + Strings.Format(Lato, Stringaformattazione)) : (text + Lato.ToString().Trim()));
+		text += Lato == Conversions.ToInteger(Lato) ? Lato.ToString().Trim() : Strings.Format(Lato, Stringaformattazione);
 		Label1.Text += text + "\r";
 		Label1.Text += "\rTrova l'altezza";
 		ArchivioPerStampa[QuantiEserciziCompletati, 0] = Label1.Text;
@@ -1380,13 +1380,13 @@ public partial class FormEs01 : Form
 	private void Es4()
 	{
 		string text = StrBase1 + " ";
-		text = ((!(Base1 == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(Base1))))) ? (text + Strings.Format(Base1, Stringaformattazione)) : (text + Base1.ToString().Trim()));
+		text += Base1 == Conversions.ToInteger(Base1) ? Base1.ToString().Trim() : Strings.Format(Base1, Stringaformattazione);
 		Label1.Text = text + "\r";
 		text = StrBase2 + " ";
-		text = ((!(Base2 == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(Base2))))) ? (text + Strings.Format(Base2, Stringaformattazione)) : (text + Base2.ToString().Trim()));
+		text += Base2 == Conversions.ToInteger(Base2) ? Base2.ToString().Trim() : Strings.Format(Base2, Stringaformattazione);
 		Label1.Text += text + "\r";
 		text = StrLato + " ";
-		text = ((!(Lato == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(Lato))))) ? (text + Strings.Format(Lato, Stringaformattazione)) : (text + Lato.ToString().Trim()));
+		text += Lato == Conversions.ToInteger(Lato) ? Lato.ToString().Trim() : Strings.Format(Lato, Stringaformattazione);
 		Label1.Text += text + "\r";
 		Label1.Text += "\rTrova l'area";
 		ArchivioPerStampa[QuantiEserciziCompletati, 0] = Label1.Text;
@@ -1398,13 +1398,13 @@ public partial class FormEs01 : Form
 	private void Es6()
 	{
 		string text = StrBase1 + " ";
-		text = ((!(Base1 == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(Base1))))) ? (text + Strings.Format(Base1, Stringaformattazione)) : (text + Base1.ToString().Trim()));
+		text += Base1 == Conversions.ToInteger(Base1) ? Base1.ToString().Trim() : Strings.Format(Base1, Stringaformattazione);
 		Label1.Text = text + "\r";
 		text = StrBase2 + " ";
-		text = ((!(Base2 == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(Base2))))) ? (text + Strings.Format(Base2, Stringaformattazione)) : (text + Base2.ToString().Trim()));
+		text += Base2 == Conversions.ToInteger(Base2) ? Base2.ToString().Trim() : Strings.Format(Base2, Stringaformattazione);
 		Label1.Text += text + "\r";
 		text = StrAltezza + " ";
-		text = ((!(Altezza == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(Altezza))))) ? (text + Strings.Format(Altezza, Stringaformattazione)) : (text + Altezza.ToString().Trim()));
+		text += Altezza == Conversions.ToInteger(Altezza) ? Altezza.ToString().Trim() : Strings.Format(Altezza, Stringaformattazione);
 		Label1.Text += text + "\r";
 		Label1.Text += "\rTrova la diagonale minore";
 		ArchivioPerStampa[QuantiEserciziCompletati, 0] = Label1.Text;
@@ -1416,13 +1416,13 @@ public partial class FormEs01 : Form
 	private void Es7()
 	{
 		string text = StrBase1 + " ";
-		text = ((!(Base1 == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(Base1))))) ? (text + Strings.Format(Base1, Stringaformattazione)) : (text + Base1.ToString().Trim()));
+		text += Base1 == Conversions.ToInteger(Base1) ? Base1.ToString().Trim() : Strings.Format(Base1, Stringaformattazione);
 		Label1.Text = text + "\r";
 		text = StrBase2 + " ";
-		text = ((!(Base2 == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(Base2))))) ? (text + Strings.Format(Base2, Stringaformattazione)) : (text + Base2.ToString().Trim()));
+		text += Base2 == Conversions.ToInteger(Base2) ? Base2.ToString().Trim() : Strings.Format(Base2, Stringaformattazione);
 		Label1.Text += text + "\r";
 		text = StrAltezza + " ";
-		text = ((!(Altezza == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(Altezza))))) ? (text + Strings.Format(Altezza, Stringaformattazione)) : (text + Altezza.ToString().Trim()));
+		text += Altezza == Conversions.ToInteger(Altezza) ? Altezza.ToString().Trim() : Strings.Format(Altezza, Stringaformattazione);
 		Label1.Text += text + "\r";
 		Label1.Text += "\rTrova la diagonale maggiore";
 		ArchivioPerStampa[QuantiEserciziCompletati, 0] = Label1.Text;
@@ -1434,16 +1434,16 @@ public partial class FormEs01 : Form
 	private void Es8()
 	{
 		string text = StrBase1 + " ";
-		text = ((!(Base1 == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(Base1))))) ? (text + Strings.Format(Base1, Stringaformattazione)) : (text + Base1.ToString().Trim()));
+		text += Base1 == Conversions.ToInteger(Base1) ? Base1.ToString().Trim() : Strings.Format(Base1, Stringaformattazione);
 		Label1.Text = text + "\r";
 		text = StrBase2 + " ";
-		text = ((!(Base2 == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(Base2))))) ? (text + Strings.Format(Base2, Stringaformattazione)) : (text + Base2.ToString().Trim()));
+		text += Base2 == Conversions.ToInteger(Base2) ? Base2.ToString().Trim() : Strings.Format(Base2, Stringaformattazione);
 		Label1.Text += text + "\r";
 		text = StrDiagonaleMaggiore + " ";
-		text = ((!(DiagonaleMaggiore == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(DiagonaleMaggiore))))) ? (text + Strings.Format(DiagonaleMaggiore, Stringaformattazione)) : (text + DiagonaleMaggiore.ToString().Trim()));
+		text += DiagonaleMaggiore == Conversions.ToInteger(DiagonaleMaggiore) ? DiagonaleMaggiore.ToString().Trim() : Strings.Format(DiagonaleMaggiore, Stringaformattazione);
 		Label1.Text += text + "\r";
 		text = StrDiagonaleMinore + " ";
-		text = ((!(DiagonaleMinore == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(DiagonaleMinore))))) ? (text + Strings.Format(DiagonaleMinore, Stringaformattazione)) : (text + DiagonaleMinore.ToString().Trim()));
+		text += DiagonaleMinore == Conversions.ToInteger(DiagonaleMinore) ? DiagonaleMinore.ToString().Trim() : Strings.Format(DiagonaleMinore, Stringaformattazione);
 		Label1.Text += text + "\r";
 		Label1.Text += "\rTrova l'altezza";
 		ArchivioPerStampa[QuantiEserciziCompletati, 0] = Label1.Text;
@@ -1455,16 +1455,16 @@ public partial class FormEs01 : Form
 	private void Es9()
 	{
 		string text = StrBase1 + " ";
-		text = ((!(Base1 == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(Base1))))) ? (text + Strings.Format(Base1, Stringaformattazione)) : (text + Base1.ToString().Trim()));
+		text += Base1 == Conversions.ToInteger(Base1) ? Base1.ToString().Trim() : Strings.Format(Base1, Stringaformattazione);
 		Label1.Text = text + "\r";
 		text = StrBase2 + " ";
-		text = ((!(Base2 == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(Base2))))) ? (text + Strings.Format(Base2, Stringaformattazione)) : (text + Base2.ToString().Trim()));
+		text += Base2 == Conversions.ToInteger(Base2) ? Base2.ToString().Trim() : Strings.Format(Base2, Stringaformattazione);
 		Label1.Text += text + "\r";
 		text = StrDiagonaleMaggiore + " ";
-		text = ((!(DiagonaleMaggiore == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(DiagonaleMaggiore))))) ? (text + Strings.Format(DiagonaleMaggiore, Stringaformattazione)) : (text + DiagonaleMaggiore.ToString().Trim()));
+		text += DiagonaleMaggiore == Conversions.ToInteger(DiagonaleMaggiore) ? DiagonaleMaggiore.ToString().Trim() : Strings.Format(DiagonaleMaggiore, Stringaformattazione);
 		Label1.Text += text + "\r";
 		text = StrDiagonaleMinore + " ";
-		text = ((!(DiagonaleMinore == Conversions.ToDecimal(Conversions.ToString(Conversions.ToInteger(DiagonaleMinore))))) ? (text + Strings.Format(DiagonaleMinore, Stringaformattazione)) : (text + DiagonaleMinore.ToString().Trim()));
+		text += DiagonaleMinore == Conversions.ToInteger(DiagonaleMinore) ? DiagonaleMinore.ToString().Trim() : Strings.Format(DiagonaleMinore, Stringaformattazione);
 		Label1.Text += text + "\r";
 		Label1.Text += "\rTrova l'area";
 		ArchivioPerStampa[QuantiEserciziCompletati, 0] = Label1.Text;

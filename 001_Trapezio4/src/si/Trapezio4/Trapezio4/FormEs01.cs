@@ -105,11 +105,11 @@ namespace Trapezio4
 			Base1 = MioRandom.Next(2, 7);
 			Base2 = MioRandom.Next(checked(Convert.ToInt32(Base1) + 2), 10);
 			Altezza = MioRandom.Next(2, 9);
-			decimal differenzaBasi = decimal.Subtract(Base2, Base1);
-			Lato = Math.Round(Convert.ToDecimal(Math.Sqrt(Convert.ToDouble(decimal.Add(decimal.Multiply(Altezza, Altezza), decimal.Multiply(differenzaBasi, differenzaBasi))))), 2);
-			Diagonale = Math.Round(Convert.ToDecimal(Math.Sqrt(Convert.ToDouble(decimal.Add(decimal.Multiply(Base2, Base2), decimal.Multiply(Altezza, Altezza))))), 2);
-			Perimetro = decimal.Add(decimal.Add(decimal.Add(Base1, Base2), Altezza), Lato);
-			Area = decimal.Divide(decimal.Multiply(decimal.Add(Base1, Base2), Altezza), 2m);
+			decimal differenzaBasi = Base2 - Base1;
+			Lato = Math.Round(Convert.ToDecimal(Math.Sqrt(Convert.ToDouble(Altezza * Altezza + differenzaBasi * differenzaBasi))), 2);
+			Diagonale = Math.Round(Convert.ToDecimal(Math.Sqrt(Convert.ToDouble(Base2 * Base2 + Altezza * Altezza))), 2);
+			Perimetro = Base1 + Base2 + Altezza + Lato;
+			Area = (Base1 + Base2) * Altezza / 2m;
 			int centimetro = checked(LatoMinimo * 10);
 			PuntoA = checked(new Point(centimetro * 2, centimetro * 2));
 			PuntoB = checked(new Point(PuntoA.X + Convert.ToInt32(Base1) * centimetro, PuntoA.Y));
@@ -349,8 +349,8 @@ namespace Trapezio4
 
 		private void Es8()
 		{
-			int segmentoCH = Convert.ToInt32(decimal.Divide(decimal.Subtract(Base2, Base1), 2m));
-			decimal segmentoHD = decimal.Subtract(Base2, segmentoCH);
+			int segmentoCH = Convert.ToInt32((Base2 - Base1) / 2m);
+			decimal segmentoHD = Base2 - segmentoCH;
 			int caso = MioRandom.Next(1, 11);
 			switch (caso)
 			{
@@ -587,7 +587,7 @@ namespace Trapezio4
 						ArchivioPerStampa = archivio;
 					}
 					ArchivioPerStampa[QuantiEserciziCompletati, 1] = StrReport + " " + TextBoxNumero.Text;
-					if (Convert.ToDouble(Math.Abs(decimal.Subtract(risposta, Risultato))) < 0.6)
+					if ((double)Math.Abs(risposta - Risultato) < 0.6)
 					{
 						CtrlEsattiErratiVerticale1.Esatto();
 						ModuloBase.SuonoSi();
