@@ -1180,10 +1180,8 @@ public partial class FormEs01 : Form
 		{
 			CasoEsercizio = Conversions.ToInteger(Trapezio5.My.MyProject.Application.CommandLineArgs[0]);
 		}
-		catch (Exception ex)
+		catch (Exception)
 		{
-			ProjectData.SetProjectError(ex);
-			ProjectData.ClearProjectError();
 		}
 		ImpostaMatrici();
 	}
@@ -1526,9 +1524,7 @@ public partial class FormEs01 : Form
 		}
 		catch (Exception ex)
 		{
-			ProjectData.SetProjectError(ex);
 			Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.Critical, "Azione annullata");
-			ProjectData.ClearProjectError();
 			return;
 		}
 		clsOO_Testo.DimensionaAutomaticamenteColonne();
@@ -1555,7 +1551,7 @@ public partial class FormEs01 : Form
 
 	private void TextBox_GotFocus(object sender, EventArgs e)
 	{
-		NewLateBinding.LateSet(RuntimeHelpers.GetObjectValue(sender), null, "backcolor", new object[1] { Color.LightYellow }, null, null);
+		((TextBox)sender).BackColor = Color.LightYellow;
 	}
 
 	private void TextBoxNumero_KeyPress(object sender, KeyPressEventArgs e)
@@ -1572,7 +1568,7 @@ public partial class FormEs01 : Form
 		{
 			return;
 		}
-		if (Operators.CompareString(TextBoxNumero.Text, "", TextCompare: false) == 0)
+		if (TextBoxNumero.Text == "")
 		{
 			TextBoxNumero.Focus();
 			return;
@@ -1611,7 +1607,7 @@ public partial class FormEs01 : Form
 
 	private void TextBox_KeyUp(object sender, KeyEventArgs e)
 	{
-		if (e.KeyCode == Keys.Return && !Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(NewLateBinding.LateGet(sender, null, "Text", new object[0], null, null, null), null, "Trim", new object[0], null, null, null)), "", TextCompare: false))
+		if (e.KeyCode == Keys.Return && ((TextBox)sender).Text.Trim() != "")
 		{
 			ControllaNumero();
 		}
@@ -1619,7 +1615,7 @@ public partial class FormEs01 : Form
 
 	private void TextBox_LostFocus(object sender, EventArgs e)
 	{
-		NewLateBinding.LateSet(RuntimeHelpers.GetObjectValue(sender), null, "backcolor", new object[1] { Color.White }, null, null);
+		((TextBox)sender).BackColor = Color.White;
 	}
 
 	private void mnuEsci_Click(object sender, EventArgs e)

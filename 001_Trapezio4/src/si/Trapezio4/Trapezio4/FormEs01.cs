@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -36,10 +35,8 @@ namespace Trapezio4
 			{
 				CasoEsercizio = Conversions.ToInteger(Trapezio4.My.MyProject.Application.CommandLineArgs[0]);
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				ProjectData.SetProjectError(ex);
-				ProjectData.ClearProjectError();
 			}
 			ImpostaMatrici();
 		}
@@ -524,9 +521,7 @@ namespace Trapezio4
 			}
 			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex);
 				Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Azione annullata");
-				ProjectData.ClearProjectError();
 				return;
 			}
 			clsOO_Testo.DimensionaAutomaticamenteColonne();
@@ -553,7 +548,7 @@ namespace Trapezio4
 
 		private void TextBox_GotFocus(object sender, EventArgs e)
 		{
-			NewLateBinding.LateSet(RuntimeHelpers.GetObjectValue(sender), null, "backcolor", new object[1] { Color.LightYellow }, null, null);
+			((TextBox)sender).BackColor = Color.LightYellow;
 		}
 
 		private void TextBoxNumero_KeyPress(object sender, KeyPressEventArgs e)
@@ -568,7 +563,7 @@ namespace Trapezio4
 		{
 			if (!TextBoxNumero.ReadOnly)
 			{
-				if (Operators.CompareString(TextBoxNumero.Text, "", TextCompare: false) == 0)
+				if (TextBoxNumero.Text == "")
 				{
 					TextBoxNumero.Focus();
 				}
@@ -610,7 +605,7 @@ namespace Trapezio4
 
 		private void TextBox_KeyUp(object sender, KeyEventArgs e)
 		{
-			if (e.KeyCode == Keys.Return && !Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(sender), null, "Text", new object[0], null, null, null), null, "Trim", new object[0], null, null, null), "", TextCompare: false))
+			if (e.KeyCode == Keys.Return && ((TextBox)sender).Text.Trim() != "")
 			{
 				ControllaNumero();
 			}
@@ -618,7 +613,7 @@ namespace Trapezio4
 
 		private void TextBox_LostFocus(object sender, EventArgs e)
 		{
-			NewLateBinding.LateSet(RuntimeHelpers.GetObjectValue(sender), null, "backcolor", new object[1] { Color.White }, null, null);
+			((TextBox)sender).BackColor = Color.White;
 		}
 
 		private void mnuEsci_Click(object sender, EventArgs e)
